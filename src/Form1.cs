@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using System.Net;
 using System.Collections.Specialized;
+using System.Configuration;
 using System.Security.Cryptography;
 using System.Security;
 
@@ -30,7 +31,7 @@ namespace ControlPanel
             //Datenbank-Connection
             NameValueCollection postData = new NameValueCollection();
             postData.Add("Mail", "MailInfo");
-            byte[] responseBytes = client.UploadValues("https://php.panelhost.example/getDBCon.php", "POST", postData);
+            byte[] responseBytes = client.UploadValues(ConfigurationManager.AppSettings["DBConUrl"], "POST", postData);
             string[] m = Encoding.ASCII.GetString(responseBytes).Split('|');
             string dbServer = m[0];
             string dbPW = m[1];
