@@ -2213,6 +2213,7 @@ namespace ControlPanel
             this.label10.Size = new Size(108, 18);
             this.label10.TabIndex = 25;
             this.label10.Text = "Text Speichern";
+            this.label10.MouseClick += new MouseEventHandler(this.panel7_MouseClick);
             this.label10.MouseEnter += new EventHandler(this.panel7_MouseEnter);
             this.label10.MouseLeave += new EventHandler(this.panel7_MouseLeave);
             // 
@@ -2751,7 +2752,7 @@ namespace ControlPanel
             this.label33.Text = "Zurück";
             this.label33.MouseClick += new MouseEventHandler(this.panel17_MouseClick);
             this.label33.MouseEnter += new EventHandler(this.panel17_MouseEnter);
-            this.label33.MouseLeave += new EventHandler(this.panel17_MouseEnter);
+            this.label33.MouseLeave += new EventHandler(this.panel17_MouseLeave);
             // 
             // CHP_Bezeichnung
             // 
@@ -2784,6 +2785,7 @@ namespace ControlPanel
             this.label34.Size = new Size(75, 18);
             this.label34.TabIndex = 25;
             this.label34.Text = "Speichern";
+            this.label34.MouseClick += new MouseEventHandler(this.panel18_MouseClick);
             this.label34.MouseEnter += new EventHandler(this.panel18_MouseEnter);
             this.label34.MouseLeave += new EventHandler(this.panel18_MouseLeave);
             // 
@@ -2933,6 +2935,7 @@ namespace ControlPanel
             this.label41.Size = new Size(75, 18);
             this.label41.TabIndex = 25;
             this.label41.Text = "Speichern";
+            this.label41.MouseClick += new MouseEventHandler(this.panel22_MouseClick);
             this.label41.MouseEnter += new EventHandler(this.panel22_MouseEnter);
             this.label41.MouseLeave += new EventHandler(this.panel22_MouseLeave);
             // 
