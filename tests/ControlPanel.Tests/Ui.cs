@@ -91,9 +91,9 @@ namespace ControlPanel.Tests
                         }
                         else if (open.GetType().Name == "DialogForm")
                         {
-                            object dialog = open.GetType().GetField("owner", Private).GetValue(open);
-                            Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                            Field<Button>(dialog, "openSaveButton").PerformClick();
+                            FileDialog dialog = Field<FileDialog>(open, "owner");
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = file;
+                            ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
                         }
                     }
                 };
