@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
@@ -56,9 +57,14 @@ namespace ControlPanel.Tests
             }
         }
 
-        protected static T Field<T>(object form, string name)
+        protected static T Field<T>(object owner, string name)
         {
-            return (T)form.GetType().GetField(name, Private).GetValue(form);
+            Type type = owner.GetType();
+            while (type.GetField(name, Private) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(name, Private).GetValue(owner);
         }
 
         // Raises an event of a control as a user's mouse does, e.g. Raise(label3, "OnMouseClick").
@@ -78,7 +84,7 @@ namespace ControlPanel.Tests
         protected static List<string> Boxes(Action action, DialogResult answer = DialogResult.OK, string file = null)
         {
             List<string> texts = new List<string>();
-            using (Timer timer = new Timer { Interval = 50 })
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
@@ -89,11 +95,11 @@ namespace ControlPanel.Tests
                             texts.Add((string)open.GetType().GetField("msgbox_text", Private).GetValue(open));
                             open.DialogResult = answer;
                         }
-                        else if (open.GetType().Name == "DialogForm")
+                        else if (open.GetType().Name == "DialogForm" && !Thumbnailing(Field<FileDialog>(open, "owner")))
                         {
                             FileDialog dialog = Field<FileDialog>(open, "owner");
-                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = file;
-                            ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
+                            Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                            Field<Button>(dialog, "openSaveButton").PerformClick();
                         }
                     }
                 };
@@ -101,6 +107,24 @@ namespace ControlPanel.Tests
                 action();
             }
             return texts;
+        }
+
+        // Mono's file dialog makes thumbnails in a thread that waits for this one; closing the dialog
+        // meanwhile waits for that thread, so the dialog is answered only when none are being made.
+        private static bool Thumbnailing(FileDialog dialog)
+        {
+            object thumbnails = Field<object>(Field<object>(dialog, "mwfFileView"), "thumbCreator");
+            if (thumbnails == null)
+            {
+                return false;
+            }
+            object busy = Field<object>(thumbnails, "lockobject");
+            if (!Monitor.TryEnter(busy))
+            {
+                return true;
+            }
+            Monitor.Exit(busy);
+            return false;
         }
 
         protected static Form1 Login(string mail, string password)
