@@ -34,7 +34,7 @@ namespace ControlPanel.Tests
             Raise(tree, "OnNodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(Node(path), MouseButtons.Left, 2, 0, 0));
         }
 
-        private string[] Save(string button, DialogResult answer = DialogResult.OK)
+        private string[] Press(string button, DialogResult answer = DialogResult.OK)
         {
             return Boxes(() => Click(Field<Control>(form, button)), answer).ToArray();
         }
@@ -54,12 +54,12 @@ namespace ControlPanel.Tests
         {
             Click(Field<Label>(form, "label13"));
             TextBox name = Field<TextBox>(form, "tb_newcatname");
-            Assert.Equal(new[] { Fehlt }, Save("label19"));
+            Assert.Equal(new[] { Fehlt }, Press("label19"));
             name.Text = "Bücher";
-            Assert.Equal(new[] { "Kategorie bereits vorhanden." }, Save("label19"));
+            Assert.Equal(new[] { "Kategorie bereits vorhanden." }, Press("label19"));
 
             name.Text = "Musik";
-            Assert.Empty(Save("label19"));
+            Assert.Empty(Press("label19"));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM ShopItems WHERE Art = 'CAT' AND Bezeichnung = 'Musik' AND Kunde = '10001'"));
             Assert.Equal("Musik", Node("Musik").Text);
             Assert.True(Field<Panel>(form, "pnl_Shop").Visible);
@@ -71,20 +71,20 @@ namespace ControlPanel.Tests
             Click(Field<Label>(form, "label14"));
             ComboBox category = Field<ComboBox>(form, "cbx_Cat");
             Assert.Equal(new[] { "Bücher", "Spiele" }, category.Items.Cast<string>());
-            Assert.Equal(new[] { Fehlt }, Save("label22"));
+            Assert.Equal(new[] { Fehlt }, Press("label22"));
 
             category.SelectedIndex = 0;
             Field<TextBox>(form, "tb_ProductName").Text = "Krimi";
             Field<RichTextBox>(form, "tb_newProductBeschreibung").Text = "Spannend";
             Field<TextBox>(form, "tb_ArtNr").Text = "S-1";
             Field<TextBox>(form, "tb_Preis").Text = "9.90";
-            Assert.Equal(new[] { "Artikelnummer bereits vergeben." }, Save("label22"));
+            Assert.Equal(new[] { "Artikelnummer bereits vergeben." }, Press("label22"));
             Field<TextBox>(form, "tb_ArtNr").Text = "B-2";
             Field<TextBox>(form, "tb_Preis").Text = "neun";
-            Assert.Equal(new[] { "Syntaxfehler bei Preis." }, Save("label22"));
+            Assert.Equal(new[] { "Syntaxfehler bei Preis." }, Press("label22"));
 
             Field<TextBox>(form, "tb_Preis").Text = "9.90";
-            Assert.Equal(new[] { "Produkt erfolgreich eingefügt." }, Save("label22"));
+            Assert.Equal(new[] { "Produkt erfolgreich eingefügt." }, Press("label22"));
             Assert.Equal("Krimi|Spannend|Bücher|9.90", Sql("SELECT CONCAT_WS('|', Bezeichnung, Beschreibung, Kategorie, Preis) FROM ShopItems WHERE ArtNr = 'B-2' AND Art = 'PRO' AND Kunde = '10001'"));
             Assert.Equal(1, Node("Bücher\\Krimi/B-2").ImageIndex);
         }
@@ -103,12 +103,12 @@ namespace ControlPanel.Tests
             Assert.Equal(new[] { "cover.png" }, Field<ListBox>(form, "CHP_ImageList").Items.Cast<string>());
 
             Field<TextBox>(form, "CHP_Preis").Text = "";
-            Assert.Equal(new[] { Fehlt }, Save("label34"));
+            Assert.Equal(new[] { Fehlt }, Press("label34"));
             Field<TextBox>(form, "CHP_Preis").Text = "zwölf";
-            Assert.Equal(new[] { "Syntaxfehler bei Preis." }, Save("label34"));
+            Assert.Equal(new[] { "Syntaxfehler bei Preis." }, Press("label34"));
             Field<TextBox>(form, "CHP_Bezeichnung").Text = "Roman, gebunden";
             Field<TextBox>(form, "CHP_Preis").Text = "19";
-            Assert.Empty(Save("label34"));
+            Assert.Empty(Press("label34"));
             Assert.Equal("Roman, gebunden|19", Sql("SELECT CONCAT_WS('|', Bezeichnung, Preis) FROM ShopItems WHERE ArtNr = 'B-1'"));
             Assert.True(Field<Panel>(form, "pnl_Shop").Visible);
             Assert.Equal(1, Node("Bücher\\Roman, gebunden/B-1").ImageIndex);
@@ -140,7 +140,7 @@ namespace ControlPanel.Tests
             Assert.Equal(new Size(4, 3), shown.Size);
             Assert.Equal(Color.Red.ToArgb(), shown.GetPixel(1, 1).ToArgb());
 
-            Assert.Equal(new[] { "Möchten Sie das Bild 'titelbild.png' wirklich löschen?" }, Save("pictureBox7", DialogResult.Yes));
+            Assert.Equal(new[] { "Möchten Sie das Bild 'titelbild.png' wirklich löschen?" }, Press("pictureBox7", DialogResult.Yes));
             Assert.Empty(images.Items);
             Assert.Null(Field<PictureBox>(form, "CHP_Vorschau").Image);
             Assert.Equal(0L, Sql("SELECT COUNT(*) FROM ProBilder"));
@@ -154,12 +154,12 @@ namespace ControlPanel.Tests
             TextBox name = Field<TextBox>(form, "CHC_Name");
             Assert.Equal("Bücher", name.Text);
             name.Text = "";
-            Assert.Equal(new[] { Fehlt }, Save("label41"));
+            Assert.Equal(new[] { Fehlt }, Press("label41"));
             name.Text = "Spiele";
-            Assert.Equal(new[] { "Kategorie-Bezeichnung bereits vergeben." }, Save("label41"));
+            Assert.Equal(new[] { "Kategorie-Bezeichnung bereits vergeben." }, Press("label41"));
 
             name.Text = "Literatur";
-            Assert.Empty(Save("label41"));
+            Assert.Empty(Press("label41"));
             Assert.Equal("Literatur", Sql("SELECT Kategorie FROM ShopItems WHERE ArtNr = 'B-1'"));
             Assert.Equal(0L, Sql("SELECT COUNT(*) FROM ShopItems WHERE Bezeichnung = 'Bücher' OR Kategorie = 'Bücher'"));
             Assert.Equal(1, Node("Literatur\\Roman/B-1").ImageIndex);
@@ -173,15 +173,15 @@ namespace ControlPanel.Tests
         public void Delete_removes_a_product_or_a_category_with_its_products_after_a_yes_only()
         {
             tree.SelectedNode = Node("Bücher\\Roman/B-1");
-            Assert.Equal(new[] { "Möchten Sie das Produkt 'Roman/B-1' wirklich löschen?" }, Save("label16", DialogResult.No));
+            Assert.Equal(new[] { "Möchten Sie das Produkt 'Roman/B-1' wirklich löschen?" }, Press("label16", DialogResult.No));
             Assert.Equal(4L, Sql("SELECT COUNT(*) FROM ShopItems"));
 
-            Save("label16", DialogResult.Yes);
+            Press("label16", DialogResult.Yes);
             Assert.Equal(0L, Sql("SELECT COUNT(*) FROM ShopItems WHERE ArtNr = 'B-1'"));
             Assert.Empty(Node("Bücher").Nodes);
 
             tree.SelectedNode = Node("Spiele");
-            Assert.Equal(new[] { "Möchten Sie die Kategorie 'Spiele' und alle darin enthaltenen Produkte wirklich löschen?" }, Save("label16", DialogResult.Yes));
+            Assert.Equal(new[] { "Möchten Sie die Kategorie 'Spiele' und alle darin enthaltenen Produkte wirklich löschen?" }, Press("label16", DialogResult.Yes));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM ShopItems"));
             Assert.Equal(new[] { "Bücher" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
         }

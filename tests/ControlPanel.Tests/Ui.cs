@@ -92,7 +92,7 @@ namespace ControlPanel.Tests
                     {
                         if (open.GetType().Name == "MessageBoxForm")
                         {
-                            texts.Add((string)open.GetType().GetField("msgbox_text", Private).GetValue(open));
+                            texts.Add(Field<string>(open, "msgbox_text"));
                             open.DialogResult = answer;
                         }
                         else if (open.GetType().Name == "DialogForm" && !Thumbnailing(Field<FileDialog>(open, "owner")))
