@@ -29,15 +29,23 @@ namespace ControlPanel
             txt_Error.Hide();
 
             //Datenbank-Connection
-            NameValueCollection postData = new NameValueCollection();
-            postData.Add("Mail", "MailInfo");
-            byte[] responseBytes = client.UploadValues(ConfigurationManager.AppSettings["DBConUrl"], "POST", postData);
-            string[] m = Encoding.ASCII.GetString(responseBytes).Split('|');
-            string dbServer = m[0];
-            string dbPW = m[1];
-            string dbName = m[2];
+            try
+            {
+                NameValueCollection postData = new NameValueCollection();
+                postData.Add("Mail", "MailInfo");
+                byte[] responseBytes = client.UploadValues(ConfigurationManager.AppSettings["DBConUrl"], "POST", postData);
+                string[] m = Encoding.ASCII.GetString(responseBytes).Split('|');
+                string dbServer = m[0];
+                string dbPW = m[1];
+                string dbName = m[2];
 
-            ConnectString = "server=" + dbServer + "; password=" + dbPW + "; database=" + dbName + "; Uid=" + dbName;
+                ConnectString = "server=" + dbServer + "; password=" + dbPW + "; database=" + dbName + "; Uid=" + dbName;
+            }
+            catch
+            {
+                txt_Error.Show();
+                txt_Error.Text = "Verbindungsaufbau fehlgeschlagen.";
+            }
         }
 
         private void button1_Click(object sender, EventArgs e) {

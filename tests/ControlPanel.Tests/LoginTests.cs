@@ -1,6 +1,8 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,6 +47,35 @@ namespace ControlPanel.Tests
 
             Assert.Equal("Account gesperrt.", Field<Label>(login, "txt_Error").Text);
             Assert.False(Field<Timer>(login, "t1").Enabled);
+        }
+
+        // Sends a request for the connection to a port where nothing listens, while On is set.
+        private class Unreachable : IWebRequestCreate
+        {
+            public static bool On;
+
+            public WebRequest Create(Uri uri)
+            {
+                return WebRequest.CreateDefault(On ? new Uri("http://127.0.0.1:1/") : uri);
+            }
+        }
+
+        [Fact]
+        public void Login_reports_a_failed_connection_when_the_service_cannot_be_reached()
+        {
+            WebRequest.RegisterPrefix(ConfigurationManager.AppSettings["DBConUrl"], new Unreachable());
+            Unreachable.On = true;
+            try
+            {
+                Form1 login = Login(Mail, Password);
+
+                Assert.Equal("Verbindungsaufbau fehlgeschlagen.", Field<Label>(login, "txt_Error").Text);
+                Assert.False(Field<Timer>(login, "t1").Enabled);
+            }
+            finally
+            {
+                Unreachable.On = false;
+            }
         }
     }
 }
