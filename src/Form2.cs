@@ -616,9 +616,10 @@ namespace ControlPanel
             conn.Open();
 
             MySqlCommand cmd = conn.CreateCommand();
-            cmd.CommandText = "Select * from TextsCP where Bezeichnung = @bez and Projekt = @projekt";
+            cmd.CommandText = "Select * from TextsCP where Bezeichnung = @bez and Projekt = @projekt and Kunde = @kunde";
             cmd.Parameters.AddWithValue("@bez", lbx_Texts.SelectedItem.ToString());
             cmd.Parameters.AddWithValue("@projekt", txt_ProjectHeadline.Text);
+            cmd.Parameters.AddWithValue("@kunde", nr_KD);
             MySqlDataReader reader;
             reader = cmd.ExecuteReader();
 

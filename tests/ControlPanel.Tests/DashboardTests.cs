@@ -77,6 +77,8 @@ namespace ControlPanel.Tests
         [Fact]
         public void Project_texts_are_listed_shown_and_saved()
         {
+            Sql("UPDATE TextsCP SET Kunde = '10002', Text = 'Fremder Text' WHERE Bezeichnung = 'Impressum';"
+                + "INSERT INTO TextsCP VALUES ('10001', 'Webseite', 'Impressum', 'Mein Impressum')");
             Form2 form = Dashboard();
             Click(Field<Panel>(form, "panel2"));
             ListBox projects = Field<ListBox>(form, "lbx_Projects");
@@ -90,6 +92,8 @@ namespace ControlPanel.Tests
             RichTextBox text = Field<RichTextBox>(form, "tb_ProjectText");
             Assert.Equal("", text.Text);
 
+            texts.SelectedIndex = 1;
+            Assert.Equal("Mein Impressum", text.Text);
             texts.SelectedIndex = 0;
             Assert.Equal("Willkommen bei der Mustermann GmbH.", text.Text);
             text.Text = "";
