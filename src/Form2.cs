@@ -895,7 +895,7 @@ namespace ControlPanel
             if (e.Node.ImageIndex == 1)
             {
                 pnl_ChangeProduct.Show();
-                String artnr = e.Node.Text.Split('/')[1];
+                String artnr = e.Node.Text.Substring(e.Node.Text.LastIndexOf('/') + 1);
                 MySqlConnection conn = new MySqlConnection(ConnectString);
                 CHP_Kategorie.Items.Clear();
                 conn.Open();
@@ -1286,8 +1286,8 @@ namespace ControlPanel
                     conn.Open();
 
                     MySqlCommand cmd = conn.CreateCommand();
-                    string artnr = treeView1.SelectedNode.Text.Split('/')[1];
-                    string bez = treeView1.SelectedNode.Text.Split('/')[0];
+                    string artnr = treeView1.SelectedNode.Text.Substring(treeView1.SelectedNode.Text.LastIndexOf('/') + 1);
+                    string bez = treeView1.SelectedNode.Text.Substring(0, treeView1.SelectedNode.Text.LastIndexOf('/'));
                     cmd.CommandText = "Delete from ShopItems where Bezeichnung = @bez and Kunde = @kunde and Art = 'PRO' and ArtNr = @artnr";
                     cmd.Parameters.AddWithValue("@bez", bez);
                     cmd.Parameters.AddWithValue("@kunde", nr_KD);
