@@ -1126,7 +1126,12 @@ namespace ControlPanel
                 byte[] bytes = Convert.FromBase64String(reader.GetString(reader.GetOrdinal("Bild")));
                 MemoryStream ms = new MemoryStream(bytes);
                 newImage = Image.FromStream(ms);
+                Image oldImage = this.CHP_Vorschau.Image;
                 this.CHP_Vorschau.Image = newImage;
+                if (oldImage != null)
+                {
+                    oldImage.Dispose();
+                }
             }
 
             reader.Close();
