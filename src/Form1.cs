@@ -137,11 +137,11 @@ namespace ControlPanel
         private void t1_Tick(object sender, EventArgs e)
         {
             t1.Stop();
-            Form2 bar2 = new Form2();
-            bar2.nr_KD = this.KndNr;
-            bar2.thisPW = this.Login_PW.Text;
-            bar2.ConnectString = this.ConnectString;
-            bar2.Show();
+            Form2 form2 = new Form2();
+            form2.nr_KD = this.KndNr;
+            form2.thisPW = this.Login_PW.Text;
+            form2.ConnectString = this.ConnectString;
+            form2.Show();
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             this.Hide();
         }
